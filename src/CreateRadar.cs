@@ -1,0 +1,18 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class CreateRadar : MonoBehaviour {
+
+	public void  Update (){
+
+	if(Input.GetMouseButtonDown(0)){
+
+	Instantiate(radar, transform.position, transform.rotation);
+
+
+
+	                               }
+
+}
+}

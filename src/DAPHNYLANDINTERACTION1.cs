@@ -1,0 +1,14 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class DAPHNYLANDINTERACTION1 : MonoBehaviour {
+
+	public void  OnTriggerEnter2D (){
+		
+		Instantiate(text, transform.position, transform.rotation);
+		
+		
+		
+		                               }
+}

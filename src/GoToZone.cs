@@ -1,0 +1,12 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class GoToZone : MonoBehaviour {
+
+	public void OnTriggerEnter (){
+
+		Application.LoadLevel("spacestation");
+
+	}
+}

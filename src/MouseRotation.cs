@@ -1,0 +1,18 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class MouseRotation : MonoBehaviour {
+
+	public void  Start (){
+
+	}
+
+	public void  Update (){
+
+		PosMouse = Cam.ScreenToWorldPoint (Input.mousePosition);
+		PosMouse.z = transform.position.z;
+		transform.right = PosMouse - transform.position;
+
+	}
+}

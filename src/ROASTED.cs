@@ -1,0 +1,18 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class ROASTED : MonoBehaviour {
+
+	public void  Update (){
+
+	if(Input.GetMouseButton(0)){
+
+	Instantiate(basketball, transform.position, transform.rotation);
+
+
+
+						}
+
+}
+}
