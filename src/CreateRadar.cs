@@ -3,6 +3,7 @@ using UnityEngine;
 
 [Serializable]
 public partial class CreateRadar : MonoBehaviour {
+	public Transform radar;
 
 	public void  Update (){
 

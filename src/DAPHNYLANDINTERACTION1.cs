@@ -3,6 +3,7 @@ using UnityEngine;
 
 [Serializable]
 public partial class DAPHNYLANDINTERACTION1 : MonoBehaviour {
+	public Transform text;
 
 	public void  OnTriggerEnter2D (){
 		

@@ -3,6 +3,8 @@ using UnityEngine;
 
 [Serializable]
 public partial class MouseRotation : MonoBehaviour {
+	public Camera Cam;
+	private Vector3 PosMouse;
 
 	public void  Start (){
 

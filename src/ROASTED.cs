@@ -3,6 +3,7 @@ using UnityEngine;
 
 [Serializable]
 public partial class ROASTED : MonoBehaviour {
+	public Transform basketball;
 
 	public void  Update (){
 
