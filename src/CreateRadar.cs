@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class CreateRadar : MonoBehaviour {
+public class CreateRadar : MonoBehaviour {
 	public Transform radar;
 
 	public void  Update (){

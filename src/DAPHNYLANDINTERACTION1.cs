@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class DAPHNYLANDINTERACTION1 : MonoBehaviour {
+public class DAPHNYLANDINTERACTION1 : MonoBehaviour {
 	public Transform text;
 
 	public void  OnTriggerEnter2D (){

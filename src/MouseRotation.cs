@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class MouseRotation : MonoBehaviour {
+public class MouseRotation : MonoBehaviour {
 	public Camera Cam;
 	private Vector3 PosMouse;
 

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class ROASTED : MonoBehaviour {
+public class ROASTED : MonoBehaviour {
 	public Transform basketball;
 
 	public void  Update (){
