@@ -2,9 +2,9 @@
 using System;
 using UnityEngine;
 
-var rotation = new MouseRotation { Cam = new Camera() };
+var mouseRotation = new MouseRotation { Cam = new Camera() };
 var mover = new MovesTowardPlanet();
-MonoBehaviour[] scene = { rotation, mover, new RadarRotation(), new CreateRadar { radar = new Transform { name = "radar" } },
+MonoBehaviour[] scene = { mouseRotation, mover, new RadarRotation(), new CreateRadar { radar = new Transform { name = "radar" } },
 	new ROASTED { basketball = new Transform { name = "basketball" } }, new DAPHNYLANDINTERACTION1 { text = new Transform { name = "text" } } };
 var placed = UnityEngine.Object.placed;
 Time.deltaTime = 0.02f;
@@ -18,7 +18,7 @@ while (!Application.quitRequested && (line = Console.ReadLine()) != null){
 	var enter = type?.GetMethod("OnTriggerEnter2D") ?? type?.GetMethod("OnTriggerEnter");
 	enter?.Invoke(Array.Find(scene, script => script.GetType() == type) ?? Activator.CreateInstance(type), null);
 	foreach (var script in scene) script.GetType().GetMethod("Update")?.Invoke(script, null);
-	Console.WriteLine($"level {Application.loadedLevelName}, facing {rotation.transform.rotation.angle:F2}, mover {mover.transform.position}, placed "
+	Console.WriteLine($"level {Application.loadedLevelName}, facing {mouseRotation.transform.rotation.angle:F2}, mover {mover.transform.position}, placed "
 		+ string.Join(" ", placed.ConvertAll(copy => copy.name + copy.position)));
 	placed.Clear();
 }
