@@ -1,8 +1,8 @@
 using UnityEngine;
 using Xunit;
 
-public class JobTests {
-	public JobTests (){ Object.placed.Clear(); }
+public class ScriptTests {
+	public ScriptTests (){ Object.placed.Clear(); }
 	[Fact]
 	public void PortalsLoadLevels (){
 		new ArtConnection().OnTriggerEnter2D();
